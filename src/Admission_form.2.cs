@@ -6,10 +6,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.ReportSource;
-using CrystalDecisions.Shared;
-using CrystalDecisions.Windows.Forms;
 using GenCode128;
 
 namespace Evvaria

@@ -46,6 +46,8 @@ namespace Evvaria
             this.feesNoticeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.marksProcessToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.marksEntryToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.marksEntryEngMdmToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.resulToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.monthTestToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.monthTestToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             this.printToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -359,13 +361,29 @@ namespace Evvaria
             this.editResultEntryToolStripMenuItem,
             this.rollNoAlloteToolStripMenuItem,
             this.promotionToolStripMenuItem,
-            this.singleRollNoAlloteToolStripMenuItem});
+            this.singleRollNoAlloteToolStripMenuItem,
+            this.marksEntryEngMdmToolStripMenuItem,
+            this.resulToolStripMenuItem});
             this.marksProcessToolStripMenuItem.Font = new System.Drawing.Font("Verdana", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.marksProcessToolStripMenuItem.ForeColor = System.Drawing.Color.Maroon;
             this.marksProcessToolStripMenuItem.Name = "marksProcessToolStripMenuItem";
             this.marksProcessToolStripMenuItem.Size = new System.Drawing.Size(101, 20);
             this.marksProcessToolStripMenuItem.Text = "Marks Process";
             this.marksProcessToolStripMenuItem.Click += new System.EventHandler(this.marksProcessToolStripMenuItem_Click);
+            // 
+            // marksEntryEngMdmToolStripMenuItem
+            // 
+            this.marksEntryEngMdmToolStripMenuItem.Name = "marksEntryEngMdmToolStripMenuItem";
+            this.marksEntryEngMdmToolStripMenuItem.Size = new System.Drawing.Size(213, 22);
+            this.marksEntryEngMdmToolStripMenuItem.Text = "Marks Entry Eng Mdm";
+            this.marksEntryEngMdmToolStripMenuItem.Click += new System.EventHandler(this.marksEntryEngMdmToolStripMenuItem_Click);
+            // 
+            // resulToolStripMenuItem
+            // 
+            this.resulToolStripMenuItem.Name = "resulToolStripMenuItem";
+            this.resulToolStripMenuItem.Size = new System.Drawing.Size(213, 22);
+            this.resulToolStripMenuItem.Text = "Result";
+            this.resulToolStripMenuItem.Click += new System.EventHandler(this.resulToolStripMenuItem_Click);
             // 
             // marksEntryToolStripMenuItem
             // 
@@ -961,6 +979,8 @@ namespace Evvaria
         private System.Windows.Forms.ToolStripMenuItem viewExpenditureToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewCashBookToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem marksEntryToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem marksEntryEngMdmToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem resulToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem viewFacultyPymentToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem dueFeesReportToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem paidAmountReportToolStripMenuItem;

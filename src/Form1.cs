@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using CrystalDecisions.CrystalReports.Engine;
-using CrystalDecisions.Shared;
 using Backupfunctions;
 using GenCode128;
 using System.Data.SqlClient;
@@ -90,6 +88,10 @@ namespace Evvaria
                 // Fills the binding source of object_function_class with student_fee_format.
                 // due_fee_calculation and hostel walk this same source without reloading it.
                 object_function_class.SelectCommand("select * from student_fee_format", "student_fee_format");
+                due_fee_calculation();
+                // hostel starts its walk from the first row, as due_fee_calculation does.
+                object_function_class.database_binding_source.MoveFirst();
+                hostel();
 
                 // login_id must already be set at this point. It appears in the title, and add
                 // uses it to enable menus.
@@ -131,6 +133,8 @@ namespace Evvaria
                 f.MdiParent = this;
                 f.Show();
             }
+
+            licence_renewal();
         }
        
         private void profileToolStripMenuItem_Click(object sender, EventArgs e)
@@ -342,11 +346,11 @@ namespace Evvaria
         }
 
         /// <summary>
-        /// new1 is shown as a separate window, not an MDI child, so the current child stays open.
+        /// exam_marks_entry is shown as a separate window, not an MDI child, so the current child stays open.
         /// </summary>
         private void marksEntryToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            new1 f = new new1();
+            exam_marks_entry f = new exam_marks_entry();
             f.Show();
         }
 
@@ -1357,7 +1361,7 @@ namespace Evvaria
 
         private void resultEntryToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Result_Entry f = new Result_Entry();
+            result_ralmelor f = new result_ralmelor();
             f.Show();
         }
 
@@ -1465,7 +1469,7 @@ namespace Evvaria
 
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            new1 f = new new1();
+            exam_marks_entry f = new exam_marks_entry();
             f.Show();
         }
 

@@ -12,7 +12,7 @@ namespace Evvaria
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            // Each Home_Page exit returns to welcome_form. Closing welcome_form without
+            // Each Form1 exit returns to welcome_form. Closing welcome_form without
             // authenticating ends the program.
             while (true)
             {
@@ -20,7 +20,7 @@ namespace Evvaria
             
                 if (logged_in == "authenticated")
                 {
-                    Application.Run(new Home_Page());
+                    Application.Run(new Form1());
                     continue;
                 }
                 break;

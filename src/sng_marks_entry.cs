@@ -151,5 +151,127 @@ namespace Evvaria
             // form always opens maximized. The user can still restore it afterwards.
             this.WindowState = FormWindowState.Maximized;
         }
+
+        /// <summary>
+        /// Stores the marks in the table of the chosen exam type (the same table txt_id_TextChanged
+        /// reads): a new row, or in Edit mode the row whose id is in txt_id. The columns are those
+        /// LoadMarkFields reads, in its order, so typing the id back fills the same boxes; class is
+        /// added because result_sng finds these rows by sr_no, class and session.
+        /// </summary>
+        private void bt_save_Click(object sender, EventArgs e)
+        {
+            string[] types = { "Annual", "Half Yearly", "I Unit", "II Unit", "Quarterly", "Assessment" };
+            string[] tables = { "Ann", "half", "Unit_I", "Unit_II", "qut", "ass" };
+            int t = Array.IndexOf(types, cmb_type.Text);
+            int id = 0;
+            if (t < 0 || txt_sr.Text == "" || cmb_session.Text == "" || (checkBox1.Checked && !int.TryParse(txt_id.Text, out id)))
+            {
+                MessageBox.Show("Please Fill Proper Entries", "Message");
+                return;
+            }
+
+            Control[] sources = new Control[]
+            {
+                txt_E_m, txt_E_D_m, txt_E_m_re, txt_E_m_rc,
+                txt_E_o, txt_E_D_o, txt_E_o_re, txt_E_o_rc,
+                txt_E_g, txt_E_D_g, txt_E_g_re, txt_E_g_rc,
+                txt_H_m_w, txt_h_m_d, txt_h_m_re, txt_h_m_rc,
+                txt_h_o_w, txt_h_o_d, txt_h_o_re, txt_h_o_rc,
+                txt_h_g_w, txt_h_g_d, txt_h_g_re, txt_h_g_rc,
+                txt_m_m_w, txt_mo_m, txt_m_o_w, txt_mo_o, txt_m_g_w, txt_mo_g,
+                txt_s_w_m, txt_s_p_m, txt_s_w_o, txt_s_p_o, txt_s_w_g, txt_s_p_g,
+                txt_evs_w_m, txt_evs_o_m, txt_evs_w_o, txt_evs_o_o, txt_evs_w_g, txt_evs_o_g,
+                txt_gk_m, txt_gk_o, txt_gk_g,
+                txt_ct_m, txt_cp_m, txt_ct_o, txt_cp_o, txt_ct_g, txt_cp_g,
+                txt_d_m, txt_d_o, txt_d_g,
+                txt_ss_m, txt_ss_o, txt_ss_g,
+                txt_ms_m, txt_ms_o, txt_ms_g,
+                txt_max_total, txt_obtain_total, txt_per, txt_grade, txt_att, txt_gen,
+                dateTimePicker1, txt_sr, cmb_session, txt_class
+            };
+
+            string[] columns = new string[]
+            {
+                "e_m", "d_m", "re_m", "rc_m",
+                "e_o", "d_o", "re_o", "rc_o",
+                "e_g", "d_g", "re_g", "rc_g",
+                "h_m", "dh_m", "reh_m", "rch_m",
+                "h_o", "dh_o", "reh_o", "rch_o",
+                "h_g", "dh_g", "reh_g", "rch_g",
+                "m_m", "o_m", "m_o", "o_o", "m_g", "o_g",
+                "sc_m", "sc_p_m", "sc_o", "sc_p_o", "sc_g", "sc_p_g",
+                "evs_m", "evs_o_m", "evs_o", "evs_o_o", "evs_g", "evs_o_g",
+                "gk_m", "gk_o", "gk_g",
+                "ct_m", "cp_m", "ct_o", "cp_o", "ct_g", "cp_g",
+                "dw_m", "dw_o", "dw_g",
+                "ss_m", "ss_o", "ss_g",
+                "ms_m", "ms_o", "ms_g",
+                "max_total", "obt_total", "per", "grade", "att", "g_rmk",
+                "date", "sr_no", "session", "class"
+            };
+            // Grades and these columns are text; sr_no and att are whole numbers; the rest are marks.
+            string[] text_columns = { "grade", "g_rmk", "session", "class" };
+
+            bool opened = false;
+            try
+            {
+                using (System.Data.SqlClient.SqlCommand cmd = new System.Data.SqlClient.SqlCommand("", ob_fun.con))
+                {
+                    string names = "", values = "", sets = "";
+                    for (int i = 0; i < columns.Length; i++)
+                    {
+                        string col = columns[i], text = sources[i].Text.Trim();
+                        decimal number;
+                        object value;
+                        if (sources[i] is DateTimePicker)
+                            value = ((DateTimePicker)sources[i]).Value.Date;
+                        else if (text == "")
+                            value = DBNull.Value;
+                        else if (col.EndsWith("_g") || Array.IndexOf(text_columns, col) >= 0)
+                            value = text;
+                        else if (!decimal.TryParse(text, out number))
+                            throw new FormatException(col + ": '" + text + "' is not a number");
+                        else
+                            value = (col == "sr_no" || col == "att") ? (object)decimal.ToInt32(number) : number;
+
+                        cmd.Parameters.AddWithValue("@" + col, value);
+                        string sep = i == 0 ? "" : ", ";
+                        names += sep + col;
+                        values += sep + "@" + col;
+                        sets += sep + col + "=@" + col;
+                    }
+
+                    if (ob_fun.con.State != System.Data.ConnectionState.Open)
+                    {
+                        ob_fun.con.Open();
+                        opened = true;
+                    }
+                    if (checkBox1.Checked)
+                    {
+                        cmd.CommandText = "update " + tables[t] + " set " + sets + " where id=@id";
+                        cmd.Parameters.AddWithValue("@id", id);
+                        if (cmd.ExecuteNonQuery() > 0)
+                            MessageBox.Show("Record Update Sucessfully", "Message");
+                        else
+                            MessageBox.Show("No Record Found with Id " + id, "Message");
+                    }
+                    else
+                    {
+                        cmd.CommandText = "insert into " + tables[t] + " (" + names + ") values (" + values + "); select SCOPE_IDENTITY()";
+                        object new_id = cmd.ExecuteScalar();
+                        MessageBox.Show("Record Save Sucessfully" + (new_id == null || new_id == DBNull.Value ? "" : ", Id " + new_id), "Message");
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Record is not Saved: " + ex.Message, "Message");
+            }
+            finally
+            {
+                if (opened)
+                    ob_fun.con.Close();
+            }
+        }
     }
 }
