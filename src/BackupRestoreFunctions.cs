@@ -32,6 +32,8 @@ namespace Backupfunctions
         public void create_database(string sql)
         {
             Execute(sql);
+            // A failed open of the missing database blocks its pool for a while; start it anew.
+            SqlConnection.ClearAllPools();
         }
 
         /// <summary>

@@ -133,7 +133,11 @@ namespace Evvaria
                 f.MdiParent = this;
                 f.Show();
             }
+        }
 
+        private void Form1_Shown(object sender, EventArgs e)
+        {
+            // The licence is checked once the database is ready and the main window is on screen.
             licence_renewal();
         }
        

@@ -24,6 +24,10 @@ namespace Evvaria
         {
             Text = "Activation Code";
             Controls.Add(new Label { Text = "This copy is not activated.", AutoSize = true, Location = new System.Drawing.Point(12, 12) });
+            Button bt_ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new System.Drawing.Point(12, 40) };
+            Controls.Add(bt_ok);
+            AcceptButton = bt_ok;
+            ClientSize = new System.Drawing.Size(220, 75);
             FormBorderStyle = FormBorderStyle.FixedDialog;
             StartPosition = FormStartPosition.CenterScreen;
         }
