@@ -222,7 +222,7 @@ namespace Evvaria
                                 new SqlParameter("@co_obt",int.Parse(cg_confi_obt.Text)),
                                 new SqlParameter("@in_max",int.Parse(cg_int_max.Text)),
                                 new SqlParameter("@in_obt",int.Parse(cg_int_obt.Text)),
-                                new SqlParameter("@r_max ",int.Parse(cg_regu_max.Text)),
+                                new SqlParameter("@r_max",int.Parse(cg_regu_max.Text)),
                                 new SqlParameter("@r_obt",int.Parse(cg_regu_obt.Text)),
                                 new SqlParameter("@s_max",int.Parse(cg_shr_max.Text)),
                                 new SqlParameter("@s_obt",int.Parse(cg_shr_obt.Text)),
