@@ -469,7 +469,7 @@ namespace Evvaria
                     prm[17]=new SqlParameter("@promote_class",txt_pro_class.Text);
                     prm[18]=new SqlParameter("@promote_session",txt_session_promote.Text);
                     prm[19]=new SqlParameter("@rank",txt_rank.Text);
-                    prm[20]=new SqlParameter("@division ",txt_division.Text);
+                    prm[20]=new SqlParameter("@division",txt_division.Text);
                     // ToShortDateString uses the current culture's short pattern. The picker's
                     // dd/MM/yyyy custom format affects only what is shown.
                     prm[21] = new SqlParameter("@res_date", dateTimePicker1.Value.ToShortDateString());
