@@ -182,6 +182,7 @@ static class Sql
             string w = k.Type == T.Word ? k.Text.ToLowerInvariant() : null;
             if (k.Name == "dbo" && i + 1 < t.Count && t[i + 1].IsOp(".")) { i++; continue; }
             if (w == "isnull" && call) { Put("ifnull"); continue; }
+            if (w == "scope_identity" && call) { Put("last_insert_rowid"); continue; }
             if (w == "getdate" && call) { Put("(datetime('now','localtime'))"); i += 2; continue; }
             if ((w == "convert" || w == "cast") && call)
             {
