@@ -105,7 +105,12 @@ namespace Evvaria
             string str = "";
             for (int i = 0; i < targets.Length; i++)
             {
-                targets[i].Text = ob_fun.Execute_Scalarer("select " + columns[i] + " from " + table + " where id='" + QuotedId() + "'", str);
+                string sql = "select " + columns[i] + " from " + table + " where id='" + QuotedId() + "'";
+                // A date read as text may not parse back in the picker's dd/MM/yyyy format.
+                if (targets[i] is DateTimePicker)
+                    ((DateTimePicker)targets[i]).Value = ob_fun.Execute_Scalarer(sql, DateTime.Today);
+                else
+                    targets[i].Text = ob_fun.Execute_Scalarer(sql, str);
             }
         }
     }
