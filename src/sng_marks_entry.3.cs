@@ -447,8 +447,7 @@ namespace Evvaria
 
         private void bt_cancel_Click(object sender, EventArgs e)
         {
-            
-
+            this.Close();
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
