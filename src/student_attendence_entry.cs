@@ -246,6 +246,7 @@ namespace Evvaria
             this.grid_attandance.DefaultCellStyle = dataGridViewCellStyle1;
             this.grid_attandance.Location = new System.Drawing.Point(249, 66);
             this.grid_attandance.Name = "grid_attandance";
+            this.grid_attandance.ReadOnly = true;
             this.grid_attandance.RowHeadersVisible = false;
             this.grid_attandance.Size = new System.Drawing.Size(630, 501);
             this.grid_attandance.TabIndex = 45;
