@@ -572,9 +572,6 @@ namespace Evvaria
             // cmb_gen
             // 
             this.cmb_gen.FormattingEnabled = true;
-            this.cmb_gen.Items.AddRange(new object[] {
-            "MALE",
-            "FEMALE"});
             this.cmb_gen.Location = new System.Drawing.Point(115, 193);
             this.cmb_gen.Name = "cmb_gen";
             this.cmb_gen.Size = new System.Drawing.Size(170, 21);
@@ -592,11 +589,6 @@ namespace Evvaria
             // cmb_category
             // 
             this.cmb_category.FormattingEnabled = true;
-            this.cmb_category.Items.AddRange(new object[] {
-            "GEN",
-            "OBC",
-            "SC",
-            "ST"});
             this.cmb_category.Location = new System.Drawing.Point(405, 193);
             this.cmb_category.Name = "cmb_category";
             this.cmb_category.Size = new System.Drawing.Size(170, 21);
@@ -614,14 +606,6 @@ namespace Evvaria
             // cmb_religion
             // 
             this.cmb_religion.FormattingEnabled = true;
-            this.cmb_religion.Items.AddRange(new object[] {
-            "HINDU",
-            "MUSLIM",
-            "SIKH",
-            "CHRISTIAN",
-            "JAIN",
-            "BUDDHIST",
-            "OTHER"});
             this.cmb_religion.Location = new System.Drawing.Point(115, 219);
             this.cmb_religion.Name = "cmb_religion";
             this.cmb_religion.Size = new System.Drawing.Size(170, 21);
@@ -639,9 +623,6 @@ namespace Evvaria
             // cmb_national
             // 
             this.cmb_national.FormattingEnabled = true;
-            this.cmb_national.Items.AddRange(new object[] {
-            "INDIAN",
-            "OTHER"});
             this.cmb_national.Location = new System.Drawing.Point(405, 219);
             this.cmb_national.Name = "cmb_national";
             this.cmb_national.Size = new System.Drawing.Size(170, 21);
@@ -1257,9 +1238,6 @@ namespace Evvaria
             // txt_medium
             // 
             this.txt_medium.FormattingEnabled = true;
-            this.txt_medium.Items.AddRange(new object[] {
-            "HINDI",
-            "ENGLISH"});
             this.txt_medium.Location = new System.Drawing.Point(115, 153);
             this.txt_medium.Name = "txt_medium";
             this.txt_medium.Size = new System.Drawing.Size(170, 21);
@@ -1682,11 +1660,6 @@ namespace Evvaria
             // cmb_section
             // 
             this.cmb_section.FormattingEnabled = true;
-            this.cmb_section.Items.AddRange(new object[] {
-            "A",
-            "B",
-            "C",
-            "D"});
             this.cmb_section.Location = new System.Drawing.Point(400, 72);
             this.cmb_section.Name = "cmb_section";
             this.cmb_section.Size = new System.Drawing.Size(170, 21);
@@ -1704,9 +1677,6 @@ namespace Evvaria
             // cmb_medium
             // 
             this.cmb_medium.FormattingEnabled = true;
-            this.cmb_medium.Items.AddRange(new object[] {
-            "HINDI",
-            "ENGLISH"});
             this.cmb_medium.Location = new System.Drawing.Point(115, 98);
             this.cmb_medium.Name = "cmb_medium";
             this.cmb_medium.Size = new System.Drawing.Size(170, 21);

@@ -1210,9 +1210,6 @@ namespace Evvaria
 			// cmb_gen
 			// 
 			this.cmb_gen.FormattingEnabled = true;
-			this.cmb_gen.Items.AddRange(new object[] {
-			"MALE",
-			"FEMALE"});
 			this.cmb_gen.Location = new System.Drawing.Point(110, 5);
 			this.cmb_gen.Name = "cmb_gen";
 			this.cmb_gen.Size = new System.Drawing.Size(170, 21);
@@ -1230,11 +1227,6 @@ namespace Evvaria
 			// cmb_category
 			// 
 			this.cmb_category.FormattingEnabled = true;
-			this.cmb_category.Items.AddRange(new object[] {
-			"GEN",
-			"OBC",
-			"SC",
-			"ST"});
 			this.cmb_category.Location = new System.Drawing.Point(400, 5);
 			this.cmb_category.Name = "cmb_category";
 			this.cmb_category.Size = new System.Drawing.Size(170, 21);
@@ -1252,14 +1244,6 @@ namespace Evvaria
 			// cmb_religion
 			// 
 			this.cmb_religion.FormattingEnabled = true;
-			this.cmb_religion.Items.AddRange(new object[] {
-			"HINDU",
-			"MUSLIM",
-			"SIKH",
-			"CHRISTIAN",
-			"JAIN",
-			"BUDDHIST",
-			"OTHER"});
 			this.cmb_religion.Location = new System.Drawing.Point(110, 31);
 			this.cmb_religion.Name = "cmb_religion";
 			this.cmb_religion.Size = new System.Drawing.Size(170, 21);
@@ -1277,9 +1261,6 @@ namespace Evvaria
 			// cmb_national
 			// 
 			this.cmb_national.FormattingEnabled = true;
-			this.cmb_national.Items.AddRange(new object[] {
-			"INDIAN",
-			"OTHER"});
 			this.cmb_national.Location = new System.Drawing.Point(400, 31);
 			this.cmb_national.Name = "cmb_national";
 			this.cmb_national.Size = new System.Drawing.Size(170, 21);
@@ -2320,11 +2301,6 @@ namespace Evvaria
 			// cmb_section
 			// 
 			this.cmb_section.FormattingEnabled = true;
-			this.cmb_section.Items.AddRange(new object[] {
-			"A",
-			"B",
-			"C",
-			"D"});
 			this.cmb_section.Location = new System.Drawing.Point(400, 72);
 			this.cmb_section.Name = "cmb_section";
 			this.cmb_section.Size = new System.Drawing.Size(170, 21);
@@ -2342,9 +2318,6 @@ namespace Evvaria
 			// cmb_medium
 			// 
 			this.cmb_medium.FormattingEnabled = true;
-			this.cmb_medium.Items.AddRange(new object[] {
-			"HINDI",
-			"ENGLISH"});
 			this.cmb_medium.Location = new System.Drawing.Point(115, 98);
 			this.cmb_medium.Name = "cmb_medium";
 			this.cmb_medium.Size = new System.Drawing.Size(170, 21);
