@@ -176,8 +176,8 @@ namespace Evvaria
                     tb_dob.Text = read_scalar("select dob_in_word from student_pesonal_information where  sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                     cmb_category.Text = read_scalar("select stu_cat from student_pesonal_information where  sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                     cmb_religion.Text = read_scalar("select stu_religion from student_pesonal_information where  sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
-                    dt_admission_date.Text = read_scalar("select add_date from student_pesonal_information where  sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
-                    dt_dob.Text = read_scalar("select stu_dob from student_pesonal_information where  sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
+                    dt_admission_date.Value = read_scalar("select add_date from student_pesonal_information where  sr_no=@sr_no", "@sr_no", tb_sr_no.Text, new DateTime());
+                    dt_dob.Value = read_scalar("select stu_dob from student_pesonal_information where  sr_no=@sr_no", "@sr_no", tb_sr_no.Text, new DateTime());
                     txt_f_contact.Text = read_scalar("select f_contact from student_pesonal_information where  sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                     txt_m_contact.Text = read_scalar("select m_contact from student_pesonal_information where  sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                     tb_code.Text = read_scalar("select std_code from student_pesonal_information where  sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
@@ -225,7 +225,7 @@ namespace Evvaria
                     {
                         txt_medium.Text = read_scalar("select prev_medium from studet_educational_details where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                         tb_sch_name.Text = read_scalar("select prev_sch_name from studet_educational_details where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
-                        cmb_stream.Text = read_scalar("select prev_stream from studet_educational_details where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
+                        cmb_stream_E.Text = read_scalar("select prev_stream from studet_educational_details where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                         tb_rank.Text = read_scalar("select prev_rank from studet_educational_details where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                         tb_percentage.Text = read_scalar("select prev_percent from studet_educational_details where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                         tb_division.Text = read_scalar("select prev_div from studet_educational_details where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
@@ -248,9 +248,6 @@ namespace Evvaria
                     {
                         cmb_add_class.Text = read_scalar("select stu_adm_class from student_acadmic_information where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                         cmb_medium.Text = read_scalar("select stu_medium from student_acadmic_information where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
-                        // This overwrites the stream read from the previous-school record above.
-                        // When both records exist, the box shows the stream from
-                        // student_acadmic_information.
                         cmb_stream.Text = read_scalar("select stu_stream from student_acadmic_information where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                         tb_opt1.Text = read_scalar("select stu_optational_1 from student_acadmic_information where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                         tb_opt2.Text = read_scalar("select stu_optational_2 from student_acadmic_information where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
