@@ -277,8 +277,6 @@ namespace Evvaria
                     // The fee plan loads only when a student_fee_format row exists for this sr_no.
                     if (k > 0)
                     {
-                        txt_dis_per.Text = read_scalar("select discount_per from student_fee_format where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
-                        txt_dis_amt.Text = read_scalar("select discount_amount from student_fee_format where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                         txt_bus.Text = read_scalar("select bus_fees from student_fee_format where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                         txt_host.Text = read_scalar("select hostel_fees from student_fee_format where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
                         cmb_fees_type.Text = read_scalar("select fees_base from student_fee_format where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
@@ -302,8 +300,11 @@ namespace Evvaria
                             txt_caution.Text = read_scalar("select caution_money from school_fees_formate where FF_ID=@FF_ID", "@FF_ID", f_id, p);
                             txt_computer.Text = read_scalar("select computer_lab from school_fees_formate where FF_ID=@FF_ID", "@FF_ID", f_id, p);
                             txt_other.Text = read_scalar("select other_fees from school_fees_formate where FF_ID=@FF_ID", "@FF_ID", f_id, p);
-                            txt_total.Text = read_scalar("select total_fees from school_fees_formate where FF_ID=@FF_ID", "@FF_ID", f_id, p);
                         }
+                        // The discount is read once the fee boxes are filled, so the discount handlers
+                        // work from the total of those boxes, bus and hostel included, as at admission.
+                        txt_dis_per.Text = read_scalar("select discount_per from student_fee_format where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
+                        txt_dis_amt.Text = read_scalar("select discount_amount from student_fee_format where sr_no=@sr_no", "@sr_no", tb_sr_no.Text, p);
 
                     }
                 }
