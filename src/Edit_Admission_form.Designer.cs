@@ -88,6 +88,9 @@ namespace Evvaria
 				if (hasFatherPhoto)
 				{
 					this.father_photo();
+				}
+				if (this.photo_mother.Image != null)
+				{
 					this.mother_photo();
 				}
 
