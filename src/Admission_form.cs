@@ -544,9 +544,9 @@ namespace Evvaria
         {
             // This opens the academic tab and copies the names into its fields.
             tabControl1.SelectedIndex = 2;
-            t_name.Text = tb_mname.Text;
+            t_name.Text = tb_sname.Text;
             t_fname.Text = tb_fname.Text;
-            t_mname.Text = tb_sname.Text;
+            t_mname.Text = tb_mname.Text;
         }
 
         private void checkBox1_CheckedChanged(object sender, EventArgs e)
