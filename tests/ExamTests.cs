@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Evvaria.Tests.TestDatabase;
 
 namespace Evvaria.Tests
 {
@@ -24,38 +25,23 @@ namespace Evvaria.Tests
             TestDatabase.Scalar("insert into student_acadmic_information (sr_no, stu_adm_class) values (" + sr_no + ", '" + @class + "')", 0);
         }
 
-        static T Open<T>(string menu) where T : Form
-        {
-            Form1 main = new Form1();
-            TestDatabase.Call(main, menu, main, EventArgs.Empty);
-            return Application.OpenForms.OfType<T>().Last();
-        }
-
-        static void Set(Form form, string box, string text) { TestDatabase.Field<Control>(form, box).Text = text; }
-        static string Get(Form form, string box) { return TestDatabase.Field<Control>(form, box).Text; }
-
-        static string Click(Form form, string handler)
-        {
-            return string.Join("|", TestDatabase.Dialogs(() => TestDatabase.Call(form, handler, form, EventArgs.Empty)));
-        }
-
         static string Add(exam_marks_entry form, string subject, string max, string obt)
         {
-            Set(form, "cmb_sub_name", subject);
-            Set(form, "txt_max", max);
-            Set(form, "txt_obt", obt);
+            Type(form, "cmb_sub_name", subject);
+            Type(form, "txt_max", max);
+            Type(form, "txt_obt", obt);
             return Click(form, "bt_add_Click");
         }
 
         static exam_marks_entry Sheet(int sr_no, string exam, string hindi, string height)
         {
-            exam_marks_entry form = Open<exam_marks_entry>("marksEntryToolStripMenuItem_Click");
+            exam_marks_entry form = TestDatabase.FromMenu<exam_marks_entry>("marksEntryToolStripMenuItem_Click");
             Add(form, "Hindi", "100", hindi);
             Add(form, "Maths", "100", "50");
-            Set(form, "txt_sr_no", sr_no.ToString());
-            Set(form, "txt_session", "2019-2020");
-            Set(form, "cmb_exam", exam);
-            Set(form, "p_max_h", "10"); Set(form, "p_obt_h", height);
+            Type(form, "txt_sr_no", sr_no.ToString());
+            Type(form, "txt_session", "2019-2020");
+            Type(form, "cmb_exam", exam);
+            Type(form, "p_max_h", "10"); Type(form, "p_obt_h", height);
             return form;
         }
 
@@ -67,9 +53,9 @@ namespace Evvaria.Tests
 
         static result_ralmelor Show(int sr_no)
         {
-            result_ralmelor form = Open<result_ralmelor>("resultEntryToolStripMenuItem_Click");
-            Set(form, "cmb_sr_no", sr_no.ToString());
-            Set(form, "cmb_session", "2019-2020");
+            result_ralmelor form = TestDatabase.FromMenu<result_ralmelor>("resultEntryToolStripMenuItem_Click");
+            Type(form, "cmb_sr_no", sr_no.ToString());
+            Type(form, "cmb_session", "2019-2020");
             Click(form, "button1_Click");
             return form;
         }
@@ -78,22 +64,22 @@ namespace Evvaria.Tests
         public void Marks_entry_adds_subjects_and_saves_the_exam_with_its_parts()
         {
             Student(9101, "Asha", "5");
-            exam_marks_entry form = Open<exam_marks_entry>("marksEntryToolStripMenuItem_Click");
+            exam_marks_entry form = TestDatabase.FromMenu<exam_marks_entry>("marksEntryToolStripMenuItem_Click");
             Assert.Equal(2, TestDatabase.Field<ComboBox>(form, "cmb_sub_name").Items.Count);
             Assert.Equal("", Add(form, "Hindi", "100", "75"));
             Assert.Equal("", Add(form, "Maths", "50", "45"));
             Assert.Equal(2, TestDatabase.Field<DataGridView>(form, "data_grid_marks").Rows.Count);
-            Assert.Equal("150", Get(form, "lb_max"));
-            Assert.Equal("120", Get(form, "lb_obt"));
+            Assert.Equal("150", Text(form, "lb_max"));
+            Assert.Equal("120", Text(form, "lb_obt"));
 
-            Set(form, "txt_sr_no", "9101");
-            Assert.Equal("Asha", Get(form, "txt_name"));
-            Assert.Equal("5", Get(form, "txt_class"));
-            Set(form, "txt_session", "2019-2020");
-            Set(form, "cmb_exam", "I-TERN");
-            Set(form, "p_max_h", "10"); Set(form, "p_obt_h", "9");
-            Set(form, "cg_regu_max", "10"); Set(form, "cg_regu_obt", "5");
-            Assert.Equal("C", Get(form, "cg_regu_grade"));
+            Type(form, "txt_sr_no", "9101");
+            Assert.Equal("Asha", Text(form, "txt_name"));
+            Assert.Equal("5", Text(form, "txt_class"));
+            Type(form, "txt_session", "2019-2020");
+            Type(form, "cmb_exam", "I-TERN");
+            Type(form, "p_max_h", "10"); Type(form, "p_obt_h", "9");
+            Type(form, "cg_regu_max", "10"); Type(form, "cg_regu_obt", "5");
+            Assert.Equal("C", Text(form, "cg_regu_grade"));
             Assert.Contains("Sucessfully", Click(form, "bt_save_Click"));
 
             Assert.Equal(120, TestDatabase.Scalar("select total_obt from Exam_marks_record where sr_no=9101 and session='2019-2020' and exam_type='I-TERN'", 0));
@@ -108,19 +94,19 @@ namespace Evvaria.Tests
         [Fact]
         public void Marks_entry_grades_the_truncated_percentage_and_blanks_a_part_outside_every_band_but_keeps_it_on_a_zero_maximum()
         {
-            exam_marks_entry form = Open<exam_marks_entry>("marksEntryToolStripMenuItem_Click");
-            Set(form, "txt_max", "200"); Set(form, "txt_obt", "119");
-            Assert.Equal("C", Get(form, "txt_grade"));
-            Set(form, "txt_obt", "0");
-            Assert.Equal("E", Get(form, "txt_grade"));
-            Set(form, "p_max_h", "10"); Set(form, "p_obt_h", "8");
-            Assert.Equal("A", Get(form, "p_grade_h"));
-            Set(form, "p_obt_h", "11");
-            Assert.Equal("", Get(form, "p_grade_h"));
-            Set(form, "p_obt_h", "3");
-            Assert.Equal("E", Get(form, "p_grade_h"));
-            Set(form, "p_max_h", "0");
-            Assert.Equal("E", Get(form, "p_grade_h"));
+            exam_marks_entry form = TestDatabase.FromMenu<exam_marks_entry>("marksEntryToolStripMenuItem_Click");
+            Type(form, "txt_max", "200"); Type(form, "txt_obt", "119");
+            Assert.Equal("C", Text(form, "txt_grade"));
+            Type(form, "txt_obt", "0");
+            Assert.Equal("E", Text(form, "txt_grade"));
+            Type(form, "p_max_h", "10"); Type(form, "p_obt_h", "8");
+            Assert.Equal("A", Text(form, "p_grade_h"));
+            Type(form, "p_obt_h", "11");
+            Assert.Equal("", Text(form, "p_grade_h"));
+            Type(form, "p_obt_h", "3");
+            Assert.Equal("E", Text(form, "p_grade_h"));
+            Type(form, "p_max_h", "0");
+            Assert.Equal("E", Text(form, "p_grade_h"));
         }
 
         [Fact]
@@ -130,12 +116,12 @@ namespace Evvaria.Tests
             exam_marks_entry form = Sheet(9102, "II-TERN", "70", "9");
             Assert.Contains("Alraedy Exist", Add(form, "Hindi", "100", "10"));
             Assert.Equal(70, TestDatabase.Scalar("select obt from temp_marks where sub_name='Hindi'", 0));
-            Assert.Equal("Hindi", Get(form, "cmb_sub_name"));
+            Assert.Equal("Hindi", Text(form, "cmb_sub_name"));
 
-            Set(form, "cmb_exam", "");
+            Type(form, "cmb_exam", "");
             Assert.Contains("Please Fill Proper Entries", Click(form, "bt_save_Click"));
             Assert.Equal(0, TestDatabase.Scalar("select count(*) from Exam_marks_record where sr_no=9102", -1));
-            Set(form, "cmb_exam", "II-TERN");
+            Type(form, "cmb_exam", "II-TERN");
             Assert.Contains("Sucessfully", Click(form, "bt_save_Click"));
 
             Assert.Contains("Already Exist", Click(Sheet(9102, "II-TERN", "20", "1"), "bt_save_Click"));
@@ -153,22 +139,22 @@ namespace Evvaria.Tests
             Term(9201, "III-TERN", "100", "2");
 
             result_ralmelor form = Show(9201);
-            Assert.Equal("Ravi", Get(form, "txt_name"));
-            Assert.Equal("6", Get(form, "txt_pro_class"));
-            Assert.Equal("200", Get(form, "m_1_term"));
-            Assert.Equal("130", Get(form, "o_1_term"));
-            Assert.Equal("65", Get(form, "p_1_term"));
-            Assert.Equal("B", Get(form, "g_1_tern"));
-            Assert.Equal("Good", Get(form, "term_1"));
-            Assert.Equal("43.5", Get(form, "p_2_term"));
-            Assert.Equal("C", Get(form, "g_2_term"));
-            Assert.Equal("75", Get(form, "p_3_term"));
-            Assert.Equal("A", Get(form, "e1_h"));
-            Assert.Equal("C", Get(form, "e2_h"));
-            Assert.Equal("E", Get(form, "e3_h"));
+            Assert.Equal("Ravi", Text(form, "txt_name"));
+            Assert.Equal("6", Text(form, "txt_pro_class"));
+            Assert.Equal("200", Text(form, "m_1_term"));
+            Assert.Equal("130", Text(form, "o_1_term"));
+            Assert.Equal("65", Text(form, "p_1_term"));
+            Assert.Equal("B", Text(form, "g_1_tern"));
+            Assert.Equal("Good", Text(form, "term_1"));
+            Assert.Equal("43.5", Text(form, "p_2_term"));
+            Assert.Equal("C", Text(form, "g_2_term"));
+            Assert.Equal("75", Text(form, "p_3_term"));
+            Assert.Equal("A", Text(form, "e1_h"));
+            Assert.Equal("C", Text(form, "e2_h"));
+            Assert.Equal("E", Text(form, "e3_h"));
             Assert.Equal(2, TestDatabase.Field<DataGridView>(form, "grid_ii_term").Rows.Count);
 
-            Set(form, "txt_division", "First");
+            Type(form, "txt_division", "First");
             Assert.Contains("Sucessfully", Click(form, "bt_save_Click"));
             Assert.Equal(43.5m, TestDatabase.Scalar("select e2_per from Final_Exam_Result where sr_no=9201 and session='2019-2020'", 0m));
             Assert.Equal("First", TestDatabase.Scalar("select division from Final_Exam_Result where sr_no=9201", ""));
@@ -180,21 +166,21 @@ namespace Evvaria.Tests
         [Fact]
         public void Result_entry_rounds_the_percentage_grades_by_band_and_promotes_the_class()
         {
-            result_ralmelor form = Open<result_ralmelor>("resultEntryToolStripMenuItem_Click");
-            Set(form, "m_1_term", "3"); Set(form, "o_1_term", "2");
-            Assert.Equal("66.67", Get(form, "p_1_term"));
-            Assert.Equal("B", Get(form, "g_1_tern"));
-            Set(form, "m_1_term", "200"); Set(form, "o_1_term", "119");
-            Assert.Equal("59.5", Get(form, "p_1_term"));
-            Assert.Equal("", Get(form, "g_1_tern"));
-            Assert.Equal("", Get(form, "term_1"));
+            result_ralmelor form = TestDatabase.FromMenu<result_ralmelor>("resultEntryToolStripMenuItem_Click");
+            Type(form, "m_1_term", "3"); Type(form, "o_1_term", "2");
+            Assert.Equal("66.67", Text(form, "p_1_term"));
+            Assert.Equal("B", Text(form, "g_1_tern"));
+            Type(form, "m_1_term", "200"); Type(form, "o_1_term", "119");
+            Assert.Equal("59.5", Text(form, "p_1_term"));
+            Assert.Equal("", Text(form, "g_1_tern"));
+            Assert.Equal("", Text(form, "term_1"));
 
-            Set(form, "txt_class", "L.K.G");
-            Assert.Equal("U.K.G", Get(form, "txt_pro_class"));
-            Set(form, "txt_class", "U.K.G");
-            Assert.Equal("1", Get(form, "txt_pro_class"));
-            Set(form, "txt_class", "9");
-            Assert.Equal("10", Get(form, "txt_pro_class"));
+            Type(form, "txt_class", "L.K.G");
+            Assert.Equal("U.K.G", Text(form, "txt_pro_class"));
+            Type(form, "txt_class", "U.K.G");
+            Assert.Equal("1", Text(form, "txt_pro_class"));
+            Type(form, "txt_class", "9");
+            Assert.Equal("10", Text(form, "txt_pro_class"));
         }
 
         [Fact]
@@ -206,9 +192,9 @@ namespace Evvaria.Tests
             TestDatabase.Scalar("insert into Final_Exam_Result (sr_no, session) values (9202, '2019-2020')", 0);
 
             result_ralmelor form = Show(9202);
-            Set(form, "cmb_session", "");
+            Type(form, "cmb_session", "");
             Assert.Contains("please fill proper entries", Click(form, "bt_save_Click"));
-            Set(form, "cmb_session", "2019-2020");
+            Type(form, "cmb_session", "2019-2020");
             Assert.Contains("Already Exsit", Click(form, "bt_save_Click"));
             Assert.Equal(1, TestDatabase.Scalar("select count(*) from Final_Exam_Result where sr_no=9202", 0));
             Assert.Equal(0, TestDatabase.Scalar("select count(*) from I_Term_Main where sr_no=9202", -1));

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Evvaria.Tests.TestDatabase;
 
 namespace Evvaria.Tests
 {
@@ -32,23 +33,6 @@ namespace Evvaria.Tests
             TestDatabase.Scalar("insert into student_acadmic_information (sr_no, stu_adm_class, stu_optational_1, stu_optational_2, stu_optational_3) values (" + sr_no + ", '" + class_name + "', '" + op1 + "', '" + op2 + "', '" + op3 + "')", 0);
         }
 
-        static T FromMenu<T>(string handler) where T : Form
-        {
-            Form1 main = new Form1();
-            TestDatabase.Call(main, handler, main, EventArgs.Empty);
-            return Application.OpenForms.OfType<T>().Last();
-        }
-
-        static void Type(Form form, string box, string text)
-        {
-            TestDatabase.Field<TextBox>(form, box).Text = text;
-        }
-
-        static string Text(Form form, string box)
-        {
-            return TestDatabase.Field<Control>(form, box).Text;
-        }
-
         static void Marks(Form form, params string[] boxes_and_marks)
         {
             for (int i = 0; i < boxes_and_marks.Length; i += 2)
@@ -60,7 +44,7 @@ namespace Evvaria.Tests
         [Fact]
         public void Month_test_1_10_fills_the_student_totals_the_marks_and_saves_them()
         {
-            _1_10_mark form = FromMenu<_1_10_mark>("monthTestToolStripMenuItem_Click");
+            _1_10_mark form = TestDatabase.FromMenu<_1_10_mark>("monthTestToolStripMenuItem_Click");
             Type(form, "txt_sr", "7311");
             Assert.Equal("Asha Verma|8|987657311", Text(form, "tzt_name") + "|" + Text(form, "txt_classs") + "|" + Text(form, "txt_mob"));
             Marks(form, "m_h", "50", "m_e", "50", "m_m", "50", "m_ss", "50", "m_sci", "40", "m_san", "30",
@@ -81,7 +65,7 @@ namespace Evvaria.Tests
         [Fact]
         public void Month_test_1_10_keeps_the_last_total_on_a_blank_box_saves_nothing_then_and_clears_an_unknown_serial()
         {
-            _1_10_mark form = FromMenu<_1_10_mark>("monthTestToolStripMenuItem_Click");
+            _1_10_mark form = TestDatabase.FromMenu<_1_10_mark>("monthTestToolStripMenuItem_Click");
             Type(form, "txt_sr", "7311");
             Marks(form, "m_h", "20", "o_h", "15", "o_e", "5");
             Assert.Equal("20/20", Text(form, "m_total") + "/" + Text(form, "o_total"));
@@ -100,7 +84,7 @@ namespace Evvaria.Tests
         [Fact]
         public void Month_test_11_12_shows_the_optional_subjects_counts_the_hidden_computer_marks_and_saves()
         {
-            _11_12_month form = FromMenu<_11_12_month>("monthTestToolStripMenuItem1_Click");
+            _11_12_month form = TestDatabase.FromMenu<_11_12_month>("monthTestToolStripMenuItem1_Click");
             TestDatabase.Field<CheckBox>(form, "checkBox1").Checked = false;
             Type(form, "txt_sr", "7312");
             Assert.Equal("Meena Joshi|12(Science)|Physics,Chemistry,Maths", Text(form, "tzt_name") + "|" + Text(form, "txt_classs") + "|" + Text(form, "txt_op1") + "," + Text(form, "txt_op2") + "," + Text(form, "txt_op3"));

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Evvaria.Tests.TestDatabase;
 
 namespace Evvaria.Tests
 {
@@ -12,6 +13,7 @@ namespace Evvaria.Tests
 
         public SngTests()
         {
+            TestDatabase.Use();
             if (TestDatabase.Scalar("select count(*) from grade_detail where grade='A1'", 0) == 0)
                 TestDatabase.Scalar("insert into grade_detail (min_marks, max_marks, grade, description) values (90, 100, 'A1', 'Outstanding'), (75, 89.99, 'A2', 'Excellent'), (60, 74.99, 'B1', 'Very Good'), (33, 59.99, 'C1', 'Fair'), (0, 32.99, 'E', 'Needs Improvement')", 0);
         }
@@ -22,22 +24,7 @@ namespace Evvaria.Tests
             TestDatabase.Scalar("insert into student_acadmic_information (sr_no, stu_adm_class, session) values (" + sr_no + ", '" + class_name + "', '2018-2019')", 0);
         }
 
-        static T Open<T>(string menu_handler) where T : Form
-        {
-            Form1 main = new Form1();
-            // Form1_Load's backup and licence check are not this test's concern.
-            main.Load -= (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), main, "Form1_Load");
-            main.Show();
-            new School { MdiParent = main }.Show();
-            TestDatabase.Call(main, menu_handler, main, EventArgs.Empty);
-            return main.MdiChildren.OfType<T>().Single();
-        }
-
-        static string Box(Form form, string name) { return TestDatabase.Field<Control>(form, name).Text; }
-        static void Type(Form form, string name, string text) { TestDatabase.Field<Control>(form, name).Text = text; }
         static void Pick(Form form, string name, string item) { TestDatabase.Field<ComboBox>(form, name).SelectedItem = item; }
-        static string Click(Form form, string handler) { return string.Join("|", TestDatabase.Dialogs(() => TestDatabase.Call(form, handler, form, EventArgs.Empty))); }
-
         [Fact]
         public void Marks_entry_saves_the_marks_and_reads_them_back_by_id()
         {
@@ -45,24 +32,24 @@ namespace Evvaria.Tests
             foreach (string day in new[] { "2018-07-02", "2018-07-03", "2018-07-04" })
                 TestDatabase.Scalar("insert into attendance_entry (sr_no, session, class, date, presence) values (9101, '2018-2019', '3', '" + day + "', '" + (day.EndsWith("4") ? "A" : "P") + "')", 0);
 
-            sng_marks_entry form = Open<sng_marks_entry>("marksEntryEngMdmToolStripMenuItem_Click");
+            sng_marks_entry form = TestDatabase.FromMenu<sng_marks_entry>("marksEntryEngMdmToolStripMenuItem_Click");
             Type(form, "txt_sr", "9101");
-            Assert.Equal("Asha", Box(form, "txt_name"));
-            Assert.Equal("3", Box(form, "txt_class"));
+            Assert.Equal("Asha", Text(form, "txt_name"));
+            Assert.Equal("3", Text(form, "txt_class"));
             Pick(form, "cmb_type", "Annual");
             Pick(form, "cmb_session", "2018-2019");
-            Assert.Equal("2", Box(form, "txt_att"));
+            Assert.Equal("2", Text(form, "txt_att"));
             for (int i = 0; i < 16; i++)
             {
                 Type(form, max_boxes[i], "50");
                 Type(form, obtained_boxes[i], (30 + i).ToString());
             }
-            Assert.Equal("800", Box(form, "txt_max_total"));
-            Assert.Equal("600", Box(form, "txt_obtain_total"));
-            Assert.Equal("75", Box(form, "txt_per"));
-            Assert.Equal("A2", Box(form, "txt_grade"));
-            Assert.Equal("Excellent", Box(form, "txt_gen"));
-            Assert.Equal("B1", Box(form, "txt_E_g"));
+            Assert.Equal("800", Text(form, "txt_max_total"));
+            Assert.Equal("600", Text(form, "txt_obtain_total"));
+            Assert.Equal("75", Text(form, "txt_per"));
+            Assert.Equal("A2", Text(form, "txt_grade"));
+            Assert.Equal("Excellent", Text(form, "txt_gen"));
+            Assert.Equal("B1", Text(form, "txt_E_g"));
             string said = Click(form, "bt_save_Click");
             Assert.StartsWith("Record Save Sucessfully", said);
             int id = TestDatabase.Scalar("select max(id) from Ann where sr_no=9101", 0);
@@ -70,20 +57,20 @@ namespace Evvaria.Tests
             Assert.Equal(600, TestDatabase.Scalar("select obt_total from Ann where id=" + id, 0));
             Assert.Equal("3", TestDatabase.Scalar("select class from Ann where id=" + id, ""));
 
-            sng_marks_entry again = Open<sng_marks_entry>("marksEntryEngMdmToolStripMenuItem_Click");
+            sng_marks_entry again = TestDatabase.FromMenu<sng_marks_entry>("marksEntryEngMdmToolStripMenuItem_Click");
             Pick(again, "cmb_type", "Annual");
             TestDatabase.Field<CheckBox>(again, "checkBox1").Checked = true;
             Type(again, "txt_id", id.ToString());
-            Assert.Equal("9101", Box(again, "txt_sr"));
-            Assert.Equal("Asha", Box(again, "txt_name"));
-            Assert.Equal("2018-2019", Box(again, "cmb_session"));
-            Assert.Equal("45", Box(again, "txt_ss_o"));
-            Assert.Equal("B1", Box(again, "txt_E_g"));
-            Assert.Equal("800", Box(again, "txt_max_total"));
-            Assert.Equal("600", Box(again, "txt_obtain_total"));
-            Assert.Equal("75.00", Box(again, "txt_per"));
-            Assert.Equal("A2", Box(again, "txt_grade"));
-            Assert.Equal("2", Box(again, "txt_att"));
+            Assert.Equal("9101", Text(again, "txt_sr"));
+            Assert.Equal("Asha", Text(again, "txt_name"));
+            Assert.Equal("2018-2019", Text(again, "cmb_session"));
+            Assert.Equal("45", Text(again, "txt_ss_o"));
+            Assert.Equal("B1", Text(again, "txt_E_g"));
+            Assert.Equal("800", Text(again, "txt_max_total"));
+            Assert.Equal("600", Text(again, "txt_obtain_total"));
+            Assert.Equal("75.00", Text(again, "txt_per"));
+            Assert.Equal("A2", Text(again, "txt_grade"));
+            Assert.Equal("2", Text(again, "txt_att"));
             Assert.Equal(DateTime.Today, TestDatabase.Field<DateTimePicker>(again, "dateTimePicker1").Value.Date);
 
             Type(again, "txt_ss_o", "49");
@@ -97,30 +84,30 @@ namespace Evvaria.Tests
             [Fact]
         public void Marks_entry_grades_the_rounded_percentage_and_each_paper_by_inclusive_bands()
         {
-            sng_marks_entry form = Open<sng_marks_entry>("marksEntryEngMdmToolStripMenuItem_Click");
+            sng_marks_entry form = TestDatabase.FromMenu<sng_marks_entry>("marksEntryEngMdmToolStripMenuItem_Click");
             for (int i = 0; i < 16; i++)
             {
                 Type(form, max_boxes[i], i == 0 ? "45" : "37");
                 Type(form, obtained_boxes[i], i == 0 ? "22" : "26");
             }
             // 412 of 600 is 68.666..., shown as 68.67
-            Assert.Equal("600|412|68.67|B1|Very Good", string.Join("|", new[] { "txt_max_total", "txt_obtain_total", "txt_per", "txt_grade", "txt_gen" }.Select(b => Box(form, b))));
-            Assert.Equal("C1", Box(form, "txt_E_g"));
+            Assert.Equal("600|412|68.67|B1|Very Good", string.Join("|", new[] { "txt_max_total", "txt_obtain_total", "txt_per", "txt_grade", "txt_gen" }.Select(b => Text(form, b))));
+            Assert.Equal("C1", Text(form, "txt_E_g"));
             // a band's min_marks is inclusive: 30 of 40 is 75
             Type(form, "txt_gk_m", "40");
             Type(form, "txt_gk_o", "30");
-            Assert.Equal("A2", Box(form, "txt_gk_g"));
+            Assert.Equal("A2", Text(form, "txt_gk_g"));
             // above every band: the paper's grade and the overall grade are cleared
             Type(form, "txt_gk_o", "41");
             Type(form, "txt_E_o", "400");
-            Assert.Equal("||", Box(form, "txt_gk_g") + "|" + Box(form, "txt_grade") + "|" + Box(form, "txt_gen"));
+            Assert.Equal("||", Text(form, "txt_gk_g") + "|" + Text(form, "txt_grade") + "|" + Text(form, "txt_gen"));
         }
 
         [Fact]
         public void Marks_entry_save_refuses_incomplete_entries_and_reports_what_failed()
         {
             Student(9102, "Bina", "2");
-            sng_marks_entry form = Open<sng_marks_entry>("marksEntryEngMdmToolStripMenuItem_Click");
+            sng_marks_entry form = TestDatabase.FromMenu<sng_marks_entry>("marksEntryEngMdmToolStripMenuItem_Click");
             Type(form, "txt_sr", "9102");
             Pick(form, "cmb_session", "2018-2019");
             Type(form, "txt_E_m", "50");
@@ -164,20 +151,20 @@ namespace Evvaria.Tests
             int ff_id = TestDatabase.Scalar("select max(FF_ID) from school_fees_formate", 0);
             TestDatabase.Scalar("insert into student_fee_format (FF_ID, sr_no, acc_class, session, fees_base) values (0, 9201, '3', '2018-2019', 'MONTHELY')", 0);
 
-            result_sng form = Open<result_sng>("resulToolStripMenuItem_Click");
+            result_sng form = TestDatabase.FromMenu<result_sng>("resulToolStripMenuItem_Click");
             Type(form, "txt_sr", "9201");
-            Assert.Equal("Ravi", Box(form, "txt_name"));
-            Assert.Equal("Father of Ravi", Box(form, "txt_f_name"));
+            Assert.Equal("Ravi", Text(form, "txt_name"));
+            Assert.Equal("Father of Ravi", Text(form, "txt_f_name"));
             Pick(form, "cmb_session", "2018-2019");
             Pick(form, "comboBox1", "3");
             Assert.Equal("", Click(form, "bt_show_Click"));
             Assert.Equal(new[] { "100", "53", "53.00", "100", "61", "61.00", "100", "69", "69.00", "100", "77", "77.00", "200", "140", "70.00" },
-                new[] { "i", "ii", "qut", "half", "ann" }.SelectMany(x => new[] { "txt_max_", "txt_obt_", "txt_per_" }.Select(b => Box(form, b + x))));
-            Assert.Equal("66.67", Box(form, "txt_per"));
-            Assert.Equal("First Division", Box(form, "txt_division"));
-            Assert.Equal("4", Box(form, "txt_promoted"));
-            Assert.Equal("2|1", Box(form, "txt_total_att") + "|" + Box(form, "txt_total_p"));
-            Assert.Equal("A1|A2|B1|E|B1", string.Join("|", new[] { "txt_g_1", "g_2", "g_3", "g_4", "g_5" }.Select(b => Box(form, b))));
+                new[] { "i", "ii", "qut", "half", "ann" }.SelectMany(x => new[] { "txt_max_", "txt_obt_", "txt_per_" }.Select(b => Text(form, b + x))));
+            Assert.Equal("66.67", Text(form, "txt_per"));
+            Assert.Equal("First Division", Text(form, "txt_division"));
+            Assert.Equal("4", Text(form, "txt_promoted"));
+            Assert.Equal("2|1", Text(form, "txt_total_att") + "|" + Text(form, "txt_total_p"));
+            Assert.Equal("A1|A2|B1|E|B1", string.Join("|", new[] { "txt_g_1", "g_2", "g_3", "g_4", "g_5" }.Select(b => Text(form, b))));
 
             Assert.Equal("Your Result Has Been Ready", Click(form, "bt_save_Click"));
             Assert.Equal("4|66.67|First Division", TestDatabase.Scalar("select promote + '|' + cast(per as nvarchar) + '|' + div from SNG_result where sr_no=9201", ""));
@@ -186,7 +173,7 @@ namespace Evvaria.Tests
             Assert.Equal("150|145|A1|E", TestDatabase.Scalar("select cast(n_21 as nvarchar) + '|' + cast(n_26 as nvarchar) + '|' + g_1 + '|' + g_4 from Result_telrerex where sr_no=9201", ""));
             Assert.Equal(1, TestDatabase.Scalar("select present from All_Result_Table where sr_no=9201 and class='3'", 0));
 
-            result_sng again = Open<result_sng>("resulToolStripMenuItem_Click");
+            result_sng again = TestDatabase.FromMenu<result_sng>("resulToolStripMenuItem_Click");
             Type(again, "txt_sr", "9201");
             Pick(again, "cmb_session", "2018-2019");
             Pick(again, "comboBox1", "3");
@@ -198,8 +185,8 @@ namespace Evvaria.Tests
             [Fact]
         public void Result_division_bands_promotion_and_a_student_without_marks()
         {
-            result_sng form = Open<result_sng>("resulToolStripMenuItem_Click");
-            string[] divisions = new[] { "60", "59.99", "48", "47.99", "36", "35.99" }.Select(p => { Type(form, "txt_per", p); return Box(form, "txt_division"); }).ToArray();
+            result_sng form = TestDatabase.FromMenu<result_sng>("resulToolStripMenuItem_Click");
+            string[] divisions = new[] { "60", "59.99", "48", "47.99", "36", "35.99" }.Select(p => { Type(form, "txt_per", p); return Text(form, "txt_division"); }).ToArray();
             Assert.Equal(new[] { "First Division", "Second Division", "Second Division", "Thired Division", "Thired Division", "FAIL" }, divisions);
 
             Student(9202, "Chetan", "U.K.G");
@@ -208,11 +195,11 @@ namespace Evvaria.Tests
             Pick(form, "cmb_session", "2018-2019");
             Pick(form, "comboBox1", "U.K.G");
             Click(form, "bt_show_Click");
-            Assert.Equal("1|40|Thired Division", Box(form, "txt_promoted") + "|" + Box(form, "txt_per") + "|" + Box(form, "txt_division"));
+            Assert.Equal("1|40|Thired Division", Text(form, "txt_promoted") + "|" + Text(form, "txt_per") + "|" + Text(form, "txt_division"));
 
             Pick(form, "comboBox1", "L.K.G");
             Click(form, "bt_show_Click");
-            Assert.Equal("|0|", Box(form, "txt_max_i") + "|" + Box(form, "txt_max_ass") + "|" + Box(form, "txt_total_stu"));
+            Assert.Equal("|0|", Text(form, "txt_max_i") + "|" + Text(form, "txt_max_ass") + "|" + Text(form, "txt_total_stu"));
             TestDatabase.Field<ComboBox>(form, "comboBox1").SelectedIndex = -1;
             Assert.Equal("Please Fill Proper Entries", Click(form, "bt_save_Click"));
             Assert.Equal(0, TestDatabase.Scalar("select count(*) from SNG_result where sr_no=9202", -1));

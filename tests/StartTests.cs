@@ -25,7 +25,7 @@ namespace Evvaria.Tests
             welcome_form form = new welcome_form();
             TestDatabase.Field<TextBox>(form, "txt_user_name").Text = user_name;
             TestDatabase.Field<TextBox>(form, "txt_password").Text = password;
-            return string.Join("|", TestDatabase.Dialogs(() => TestDatabase.Call(form, "bt_login_Click", form, EventArgs.Empty)));
+            return TestDatabase.Click(form, "bt_login_Click");
         }
 
         [Fact]
