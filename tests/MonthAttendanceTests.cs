@@ -109,8 +109,7 @@ namespace Evvaria.Tests
 
         static student_attendence_entry Attendance(DateTime date)
         {
-            student_attendence_entry form = new student_attendence_entry();
-            form.Show();
+            student_attendence_entry form = TestDatabase.FromMenu<student_attendence_entry>("attendanceEntryToolStripMenuItem_Click");
             TestDatabase.Field<DateTimePicker>(form, "dtp_attendence_date").Value = date;
             TestDatabase.Field<ComboBox>(form, "cmb_class").Text = "ABACUS";
             TestDatabase.Call(form, "bt_find_Click", form, EventArgs.Empty);
