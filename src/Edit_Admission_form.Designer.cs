@@ -1915,13 +1915,6 @@ namespace Evvaria
 			// cmb_stream_E
 			// 
 			this.cmb_stream_E.FormattingEnabled = true;
-			this.cmb_stream_E.Items.AddRange(new object[] {
-			"Arts",
-			"Science",
-			"Home Science",
-			"Agri",
-			"Bio",
-			"Comm."});
 			this.cmb_stream_E.Location = new System.Drawing.Point(110, 5);
 			this.cmb_stream_E.Name = "cmb_stream_E";
 			this.cmb_stream_E.Size = new System.Drawing.Size(170, 21);
@@ -2338,13 +2331,6 @@ namespace Evvaria
 			// cmb_stream
 			// 
 			this.cmb_stream.FormattingEnabled = true;
-			this.cmb_stream.Items.AddRange(new object[] {
-			"Arts",
-			"Science",
-			"Home Science",
-			"Agri",
-			"Bio",
-			"Comm."});
 			this.cmb_stream.Location = new System.Drawing.Point(400, 98);
 			this.cmb_stream.Name = "cmb_stream";
 			this.cmb_stream.Size = new System.Drawing.Size(170, 21);
