@@ -45,6 +45,16 @@ namespace Evvaria.Tests
         }
 
         [Fact]
+        public void Logout_clears_the_login_and_closes_the_main_window()
+        {
+            logged_in = "authenticated";
+            Form main = TestDatabase.FromMenu<School>("homeToolStripMenuItem_Click").MdiParent;
+            TestDatabase.Call(main, "logoutToolStripMenuItem_Click", main, EventArgs.Empty);
+            Assert.Equal("", logged_in);
+            Assert.False(main.Visible);
+        }
+
+        [Fact]
         public void Add_disables_a_menu_whose_Admin_row_is_N()
         {
             TestDatabase.Scalar("insert into Admin (user_name, mod_name, status) values ('clerk', 'Attendance', 'N'), ('clerk', 'Admssion Process', 'Y')", 0);
