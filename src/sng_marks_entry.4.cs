@@ -60,9 +60,12 @@ namespace Evvaria
             return txt_id.Text.Replace("'", "''");
         }
 
-        private void LoadMarkFields(string table)
+        /// <summary>
+        /// The boxes of one marks row, in the order of MarkColumns.
+        /// </summary>
+        private Control[] MarkFields()
         {
-            Control[] targets = new Control[]
+            return new Control[]
             {
                 txt_E_m, txt_E_D_m, txt_E_m_re, txt_E_m_rc,
                 txt_E_o, txt_E_D_o, txt_E_o_re, txt_E_o_rc,
@@ -81,8 +84,11 @@ namespace Evvaria
                 txt_max_total, txt_obtain_total, txt_per, txt_grade, txt_att, txt_gen,
                 dateTimePicker1, txt_sr, cmb_session
             };
+        }
 
-            string[] columns = new string[]
+        private string[] MarkColumns()
+        {
+            return new string[]
             {
                 "e_m", "d_m", "re_m", "rc_m",
                 "e_o", "d_o", "re_o", "rc_o",
@@ -101,6 +107,12 @@ namespace Evvaria
                 "max_total", "obt_total", "per", "grade", "att", "g_rmk",
                 "date", "sr_no", "session"
             };
+        }
+
+        private void LoadMarkFields(string table)
+        {
+            Control[] targets = MarkFields();
+            string[] columns = MarkColumns();
 
             string str = "";
             for (int i = 0; i < targets.Length; i++)

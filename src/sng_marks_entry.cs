@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Windows.Forms;
 using DatabaseClass;
 
@@ -170,45 +171,8 @@ namespace Evvaria
                 return;
             }
 
-            Control[] sources = new Control[]
-            {
-                txt_E_m, txt_E_D_m, txt_E_m_re, txt_E_m_rc,
-                txt_E_o, txt_E_D_o, txt_E_o_re, txt_E_o_rc,
-                txt_E_g, txt_E_D_g, txt_E_g_re, txt_E_g_rc,
-                txt_H_m_w, txt_h_m_d, txt_h_m_re, txt_h_m_rc,
-                txt_h_o_w, txt_h_o_d, txt_h_o_re, txt_h_o_rc,
-                txt_h_g_w, txt_h_g_d, txt_h_g_re, txt_h_g_rc,
-                txt_m_m_w, txt_mo_m, txt_m_o_w, txt_mo_o, txt_m_g_w, txt_mo_g,
-                txt_s_w_m, txt_s_p_m, txt_s_w_o, txt_s_p_o, txt_s_w_g, txt_s_p_g,
-                txt_evs_w_m, txt_evs_o_m, txt_evs_w_o, txt_evs_o_o, txt_evs_w_g, txt_evs_o_g,
-                txt_gk_m, txt_gk_o, txt_gk_g,
-                txt_ct_m, txt_cp_m, txt_ct_o, txt_cp_o, txt_ct_g, txt_cp_g,
-                txt_d_m, txt_d_o, txt_d_g,
-                txt_ss_m, txt_ss_o, txt_ss_g,
-                txt_ms_m, txt_ms_o, txt_ms_g,
-                txt_max_total, txt_obtain_total, txt_per, txt_grade, txt_att, txt_gen,
-                dateTimePicker1, txt_sr, cmb_session, txt_class
-            };
-
-            string[] columns = new string[]
-            {
-                "e_m", "d_m", "re_m", "rc_m",
-                "e_o", "d_o", "re_o", "rc_o",
-                "e_g", "d_g", "re_g", "rc_g",
-                "h_m", "dh_m", "reh_m", "rch_m",
-                "h_o", "dh_o", "reh_o", "rch_o",
-                "h_g", "dh_g", "reh_g", "rch_g",
-                "m_m", "o_m", "m_o", "o_o", "m_g", "o_g",
-                "sc_m", "sc_p_m", "sc_o", "sc_p_o", "sc_g", "sc_p_g",
-                "evs_m", "evs_o_m", "evs_o", "evs_o_o", "evs_g", "evs_o_g",
-                "gk_m", "gk_o", "gk_g",
-                "ct_m", "cp_m", "ct_o", "cp_o", "ct_g", "cp_g",
-                "dw_m", "dw_o", "dw_g",
-                "ss_m", "ss_o", "ss_g",
-                "ms_m", "ms_o", "ms_g",
-                "max_total", "obt_total", "per", "grade", "att", "g_rmk",
-                "date", "sr_no", "session", "class"
-            };
+            Control[] sources = MarkFields().Concat(new Control[] { txt_class }).ToArray();
+            string[] columns = MarkColumns().Concat(new[] { "class" }).ToArray();
             // Grades and these columns are text; sr_no and att are whole numbers; the rest are marks.
             string[] text_columns = { "grade", "g_rmk", "session", "class" };
 
